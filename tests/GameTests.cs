@@ -1,0 +1,17 @@
+// Both jobs, through the example.
+using Microsoft.VisualStudio.TestTools.UnitTesting;
+
+[TestClass]
+public class GameTests
+{
+    [TestMethod]
+    public void RepairAndBalloon()
+    {
+        StringWriter output = new();
+        Console.SetOut(output);
+        Program.Main(["Jump", "Fire1"]);
+        Assert.AreEqual("Jump: broken True, yellow, kinematic False, trigger ; player trigger , Untagged\n"
+            + "Fire1: broken False, yellow, kinematic True, trigger Asleep; player trigger repair, Asleep\n"
+            + "balloon shown True\nballoon shown False\n", output.ToString());
+    }
+}
