@@ -25,7 +25,7 @@ public static class Program
             Input.buttonDown = button;
             Call("FixedUpdate");
             Call("Update");
-            Console.WriteLine($"{button}: broken {breakable.isBroken}, {sprite.color}, kinematic {body.isKinematic}, trigger {enemyAnimator.trigger}; player trigger {playerAnimator.trigger}, {player.tag}");
+            Console.WriteLine($"{button}: broken {breakable.isBroken}, {sprite.color}, kinematic {body.isKinematic}, trigger {enemyAnimator.trigger}, {enemy.tag}; player trigger {playerAnimator.trigger}");
         }
 
         balloonlogic logic = player.AddComponent<balloonlogic>();

@@ -26,7 +26,7 @@ public class playerRepair : MonoBehaviour
 
                     if (torepear.GetComponent<EnemyBehave>() != null)
                     {
-                        gameObject.tag = "Asleep";
+                        torepear.gameObject.tag = "Asleep";
                         torepear.GetComponent<Rigidbody2D>().isKinematic = true;
                         torepear.GetComponent<EnemyBehave>().GetComponent<Animator>().SetTrigger("Asleep");
                     }

@@ -10,8 +10,8 @@ public class GameTests
         StringWriter output = new();
         Console.SetOut(output);
         Program.Main(["Jump", "Fire1"]);
-        Assert.AreEqual("Jump: broken True, yellow, kinematic False, trigger ; player trigger , Untagged\n"
-            + "Fire1: broken False, yellow, kinematic True, trigger Asleep; player trigger repair, Asleep\n"
+        Assert.AreEqual("Jump: broken True, yellow, kinematic False, trigger , Untagged; player trigger \n"
+            + "Fire1: broken False, yellow, kinematic True, trigger Asleep, Asleep; player trigger repair\n"
             + "balloon shown True\nballoon shown False\n", output.ToString());
     }
 }
