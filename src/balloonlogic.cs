@@ -14,8 +14,7 @@ public class balloonlogic : MonoBehaviour
     public void ShowBallon()
     {
         balloon.SetActive(true);
-        // Each call starts its own timer, so an earlier timer can hide a balloon that was shown
-        // again.
+        StopAllCoroutines();
         StartCoroutine(fadeballoon());
     }
 

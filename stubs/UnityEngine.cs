@@ -25,11 +25,13 @@ public class GameObject
 
 public class MonoBehaviour : Component
 {
-    public void StartCoroutine(IEnumerator routine) => Task.Run(() =>
+    int runs;
+    public void StopAllCoroutines() => runs++;
+    public void StartCoroutine(IEnumerator routine) => Task.Factory.StartNew(run =>
     {
-        while (routine.MoveNext())
+        while ((int)run == runs && routine.MoveNext())
             if (routine.Current is WaitForSeconds wait) Thread.Sleep(TimeSpan.FromSeconds(wait.seconds));
-    });
+    }, runs);
 }
 
 public record WaitForSeconds(float seconds);

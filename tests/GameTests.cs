@@ -1,4 +1,3 @@
-// Both jobs, through the example.
 using Microsoft.VisualStudio.TestTools.UnitTesting;
 
 [TestClass]
