@@ -5,7 +5,7 @@ public class playerRepair : MonoBehaviour
     public LayerMask m_WhatIsBroken;
     public float zone = 1.5f;
     bool reper = false;
-    Breakable torepear;
+    Breakable toRepair;
 
     void Start()
     {
@@ -18,17 +18,17 @@ public class playerRepair : MonoBehaviour
         if (Input.GetButtonDown("Fire1"))
         
             {
-                torepear?.RepairMe();
+                toRepair?.RepairMe();
 
-                if (torepear != null)
+                if (toRepair != null)
                 {
                     GetComponent<Animator>().SetTrigger("repair");
 
-                    if (torepear.GetComponent<EnemyBehave>() != null)
+                    if (toRepair.GetComponent<EnemyBehave>() != null)
                     {
-                        torepear.gameObject.tag = "Asleep";
-                        torepear.GetComponent<Rigidbody2D>().isKinematic = true;
-                        torepear.GetComponent<EnemyBehave>().GetComponent<Animator>().SetTrigger("Asleep");
+                        toRepair.gameObject.tag = "Asleep";
+                        toRepair.GetComponent<Rigidbody2D>().isKinematic = true;
+                        toRepair.GetComponent<EnemyBehave>().GetComponent<Animator>().SetTrigger("Asleep");
                     }
                 }
             }
@@ -41,8 +41,8 @@ public class playerRepair : MonoBehaviour
 
         // The previous target loses its highlight before each scan, so an object that left the
         // circle or was fixed stops being highlighted.
-        torepear?.DeColorMe();
-        torepear = null;
+        toRepair?.DeColorMe();
+        toRepair = null;
 
         for (int i = 0; i < broken.Length; i++)
         {
@@ -55,8 +55,8 @@ public class playerRepair : MonoBehaviour
                 {
                     if (b.isBroken)
                     {
-                        torepear = broken[i].GetComponent<Breakable>();
-                        torepear.ColorMe();
+                        toRepair = broken[i].GetComponent<Breakable>();
+                        toRepair.ColorMe();
                         // Only the first broken object returned is kept, so at most one object is
                         // highlighted and repaired at a time.
                         break;
